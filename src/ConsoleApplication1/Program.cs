@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+
+namespace ConsoleApplication1
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            
+            int sayimiz = 100;
+            int a = 5;
+            int maxKazanc = 20;
+
+            // Integer division: a total of 101 gives halves of 50.
+            int yenidori1 = (sayimiz / 2);
+            int yenidori2 = (sayimiz / 2);
+
+            List<int> b = new List<int>();
+            List<int> c = new List<int>();
+
+            while (true)
+            {
+                Random rnd = new Random(Guid.NewGuid().GetHashCode());
+
+                // Capped at what is left, so each list sums exactly to its half.
+                int secilenArtis1 = maxKazanc;
+                if (secilenArtis1 > yenidori1)
+                {
+                    secilenArtis1 = yenidori1;
+                }
+
+                int randomsayi1 = 0;
+                // Once at most a is left, the whole remainder becomes the final chunk.
+                if (secilenArtis1 <= a)
+                {
+                    randomsayi1 = secilenArtis1;
+                }
+                else
+                {
+                    // Upper bound is exclusive: a cap of 20 yields 5 to 19.
+                    randomsayi1 = rnd.Next(a, secilenArtis1);
+                }
+
+                b.Add(randomsayi1);
+                yenidori1 = yenidori1 - randomsayi1;
+
+                if (yenidori1 <= 0)
+                {
+                    break;
+                }
+            }
+            // Same split for the second half, into c.
+            while (true)
+            {
+                Random rnd = new Random(Guid.NewGuid().GetHashCode());
+
+
+                int secilenArtis2 = maxKazanc;
+                if (secilenArtis2 > yenidori2)
+                {
+                    secilenArtis2 = yenidori2;
+                }
+
+                int randomsayi2 = 0;
+                if (secilenArtis2 <= a)
+                {
+                    randomsayi2 = secilenArtis2;
+                }
+                else
+                {
+                    randomsayi2 = rnd.Next(a, secilenArtis2);
+                }
+
+                c.Add(randomsayi2);
+                yenidori2 = yenidori2 - randomsayi2;
+
+                if (yenidori2 <= 0)
+                {
+                    break;
+                }
+            }
+        }
+    }
+}
