@@ -80,6 +80,8 @@ namespace ConsoleApplication1
                     break;
                 }
             }
+            Console.WriteLine(string.Join(" ", b));
+            Console.WriteLine(string.Join(" ", c));
         }
     }
 }
