@@ -9,7 +9,7 @@ namespace ConsoleApplication1
         {
             
             int sayimiz = 100;
-            int a = 5;
+            int minKazanc = 5;
             int maxKazanc = 20;
 
             // Integer division: a total of 101 gives halves of 50.
@@ -31,15 +31,15 @@ namespace ConsoleApplication1
                 }
 
                 int randomsayi1 = 0;
-                // Once at most a is left, the whole remainder becomes the final chunk.
-                if (secilenArtis1 <= a)
+                // Once at most minKazanc is left, the whole remainder becomes the final chunk.
+                if (secilenArtis1 <= minKazanc)
                 {
                     randomsayi1 = secilenArtis1;
                 }
                 else
                 {
                     // Upper bound is exclusive: a cap of 20 yields 5 to 19.
-                    randomsayi1 = rnd.Next(a, secilenArtis1);
+                    randomsayi1 = rnd.Next(minKazanc, secilenArtis1);
                 }
 
                 b.Add(randomsayi1);
@@ -63,13 +63,13 @@ namespace ConsoleApplication1
                 }
 
                 int randomsayi2 = 0;
-                if (secilenArtis2 <= a)
+                if (secilenArtis2 <= minKazanc)
                 {
                     randomsayi2 = secilenArtis2;
                 }
                 else
                 {
-                    randomsayi2 = rnd.Next(a, secilenArtis2);
+                    randomsayi2 = rnd.Next(minKazanc, secilenArtis2);
                 }
 
                 c.Add(randomsayi2);
