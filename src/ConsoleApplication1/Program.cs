@@ -16,8 +16,8 @@ namespace ConsoleApplication1
             int yenidori1 = (sayimiz / 2);
             int yenidori2 = (sayimiz / 2);
 
-            List<int> b = new List<int>();
-            List<int> c = new List<int>();
+            List<int> parcalar1 = new List<int>();
+            List<int> parcalar2 = new List<int>();
 
             while (true)
             {
@@ -42,7 +42,7 @@ namespace ConsoleApplication1
                     randomsayi1 = rnd.Next(minKazanc, secilenArtis1);
                 }
 
-                b.Add(randomsayi1);
+                parcalar1.Add(randomsayi1);
                 yenidori1 = yenidori1 - randomsayi1;
 
                 if (yenidori1 <= 0)
@@ -50,7 +50,7 @@ namespace ConsoleApplication1
                     break;
                 }
             }
-            // Same split for the second half, into c.
+            // Same split for the second half, into parcalar2.
             while (true)
             {
                 Random rnd = new Random(Guid.NewGuid().GetHashCode());
@@ -72,7 +72,7 @@ namespace ConsoleApplication1
                     randomsayi2 = rnd.Next(minKazanc, secilenArtis2);
                 }
 
-                c.Add(randomsayi2);
+                parcalar2.Add(randomsayi2);
                 yenidori2 = yenidori2 - randomsayi2;
 
                 if (yenidori2 <= 0)
@@ -80,8 +80,8 @@ namespace ConsoleApplication1
                     break;
                 }
             }
-            Console.WriteLine(string.Join(" ", b));
-            Console.WriteLine(string.Join(" ", c));
+            Console.WriteLine(string.Join(" ", parcalar1));
+            Console.WriteLine(string.Join(" ", parcalar2));
         }
     }
 }
