@@ -13,8 +13,8 @@ namespace ConsoleApplication1
             int maxKazanc = 20;
 
             // Integer division: a total of 101 gives halves of 50.
-            int yenidori1 = (sayimiz / 2);
-            int yenidori2 = (sayimiz / 2);
+            int kalan1 = (sayimiz / 2);
+            int kalan2 = (sayimiz / 2);
 
             List<int> parcalar1 = new List<int>();
             List<int> parcalar2 = new List<int>();
@@ -25,9 +25,9 @@ namespace ConsoleApplication1
 
                 // Capped at what is left, so each list sums exactly to its half.
                 int secilenArtis1 = maxKazanc;
-                if (secilenArtis1 > yenidori1)
+                if (secilenArtis1 > kalan1)
                 {
-                    secilenArtis1 = yenidori1;
+                    secilenArtis1 = kalan1;
                 }
 
                 int randomsayi1 = 0;
@@ -43,9 +43,9 @@ namespace ConsoleApplication1
                 }
 
                 parcalar1.Add(randomsayi1);
-                yenidori1 = yenidori1 - randomsayi1;
+                kalan1 = kalan1 - randomsayi1;
 
-                if (yenidori1 <= 0)
+                if (kalan1 <= 0)
                 {
                     break;
                 }
@@ -57,9 +57,9 @@ namespace ConsoleApplication1
 
 
                 int secilenArtis2 = maxKazanc;
-                if (secilenArtis2 > yenidori2)
+                if (secilenArtis2 > kalan2)
                 {
-                    secilenArtis2 = yenidori2;
+                    secilenArtis2 = kalan2;
                 }
 
                 int randomsayi2 = 0;
@@ -73,9 +73,9 @@ namespace ConsoleApplication1
                 }
 
                 parcalar2.Add(randomsayi2);
-                yenidori2 = yenidori2 - randomsayi2;
+                kalan2 = kalan2 - randomsayi2;
 
-                if (yenidori2 <= 0)
+                if (kalan2 <= 0)
                 {
                     break;
                 }
